@@ -1,0 +1,7 @@
+namespace Doorstop
+{
+    public static class Entrypoint
+    {
+        public static void Start() => new HarmonyLib.Harmony("RunicAutomation").PatchAll();
+    }
+}

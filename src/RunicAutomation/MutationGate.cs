@@ -1,0 +1,9 @@
+using System;
+
+namespace RunicAutomation
+{
+    internal static class MutationGate
+    {
+        public static void Report(string message) => Console.WriteLine(message);
+    }
+}

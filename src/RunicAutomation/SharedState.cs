@@ -1,0 +1,7 @@
+namespace RunicAutomation
+{
+    internal static class SharedState
+    {
+        public static bool InventoryOperationsActive;
+    }
+}
