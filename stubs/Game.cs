@@ -1,4 +1,4 @@
-// Stand-in for Valheim under Unity Doorstop.
+// Stand-in for Valheim, Unity and Doorstop.
 using RunicAutomation;
 
 Doorstop.Entrypoint.Start();
